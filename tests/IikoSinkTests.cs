@@ -24,7 +24,8 @@ namespace Plugin.Extension.Tests
         logger.Information("Total {Total}", 1.5m);
         logger.Error(new InvalidOperationException("boom"), "Failed");
         logger.Error("No exception");
-        logger.Fatal("Stopped");
+        logger.Warning("Low paper");
+        logger.Fatal(new InvalidOperationException("crash"), "Stopped");
       }
       finally
       {
@@ -32,7 +33,8 @@ namespace Plugin.Extension.Tests
       }
 
       var expected = "INFO Total 1,5\nERROR Failed System.InvalidOperationException: boom\n" +
-        "ERROR No exception\nWARN Stopped\n";
+        "ERROR No exception\nWARN Low paper\n" +
+        "ERROR Stopped System.InvalidOperationException: crash\n";
       Assert.Equal(expected.Replace("\n", Environment.NewLine), output.ToString());
     }
   }

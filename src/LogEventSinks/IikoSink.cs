@@ -21,16 +21,16 @@ namespace Plugin.Extension.LogEventSinks
       // A null format provider renders with the current culture.
       var message = logEvent.RenderMessage(_formatProvider);
 
-      // Error with exception is checked first so the exception is passed along; the plain Error
-      // branch below would drop it.
-      if (logEvent.Level == LogEventLevel.Error &&
+      // Error or Fatal with exception is checked first so the exception is passed along; the plain
+      // Error branch below would drop it.
+      if (logEvent.Level >= LogEventLevel.Error &&
           logEvent.Exception != null)
       {
         PluginContext.Log.Error(message, logEvent.Exception);
         return;
       }
 
-      if (logEvent.Level == LogEventLevel.Error)
+      if (logEvent.Level >= LogEventLevel.Error)
       {
         PluginContext.Log.Error(message);
         return;
@@ -42,7 +42,7 @@ namespace Plugin.Extension.LogEventSinks
         return;
       }
 
-      // Every level other than Error and Information, including Debug, Verbose and Fatal, is
+      // Every level other than Error, Fatal and Information, including Debug and Verbose, is
       // written as a warning.
       PluginContext.Log.Warn(message);
     }
